@@ -1,0 +1,27 @@
+using Xamarin.Forms;
+using TelteNex.Interfaces;
+
+
+namespace TelteNex.Helper_Classes
+{
+    public static class Cryptography
+    {
+        public enum ServiceProviderEnum
+        {
+            SHA1,
+            SHA256,
+            SHA384,
+            SHA512,
+            MD5,
+        }
+
+        /// <summary>
+        /// Always uses SHA512, computed by the platform ISystemFunctions implementation. The order
+        /// of the enum is not used here.
+        /// </summary>
+        public static string HashEncrypt(string plainText)
+        {
+            return DependencyService.Get<ISystemFunctions>().HashEncrypt(plainText, ServiceProviderEnum.SHA512);
+        }
+    }
+}
