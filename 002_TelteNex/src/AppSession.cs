@@ -1,7 +1,7 @@
 using TelteNex.Helper_Classes;
 using TelteNex.Interfaces;
 using TelteNex.Models;
-using TelteNex.Resources;
+using static TelteNex.ViewModels.SystemSettingsModel;
 using TelteNex.ViewModels;
 using System;
 using System.Collections.ObjectModel;
@@ -94,7 +94,7 @@ namespace TelteNex
         public async static void GetLocalAPIUrl()
         {
             // The previous value is kept so that a failed lookup does not leave the URL empty.
-            var previousLocalAPIurl = SystemSettings.LocalAPIurl;
+            var previousLocalAPIurl = SystemSettings.LocalAPIUrl;
             await Task.Run(() =>
             {
                 // The lookup runs on a worker thread, which keeps the UI thread free during
@@ -103,11 +103,11 @@ namespace TelteNex
             });
 
             //if we have failed to get a new LocalAPIurl, reinstate the former
-            if (string.IsNullOrEmpty(SystemSettings.LocalAPIurl))
+            if (string.IsNullOrEmpty(SystemSettings.LocalAPIUrl))
             {
                 // Restores the earlier URL when the new one is null or empty, so one failed lookup
                 // never clears a working address.
-                SystemSettings.LocalAPIurl = previousLocalAPIurl;
+                SystemSettings.LocalAPIUrl = previousLocalAPIurl;
             }
         }
 

@@ -104,6 +104,20 @@ namespace TelteNex.Annotations
         public Type BaseType { get; private set; }
     }
 
+    /// <summary>
+    /// Marks an attribute whose targets, and with WithMembers their members, count as used.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.GenericParameter)]
+    public sealed class MeansImplicitUseAttribute : Attribute
+    {
+        public MeansImplicitUseAttribute(ImplicitUseTargetFlags targetFlags)
+        {
+            TargetFlags = targetFlags;
+        }
+
+        public ImplicitUseTargetFlags TargetFlags { get; private set; }
+    }
+
     [MeansImplicitUse(ImplicitUseTargetFlags.WithMembers)]
     public sealed class PublicAPIAttribute : Attribute
     {

@@ -276,6 +276,14 @@ namespace TelteNex.ContractorAPI
         }
 
         /// <summary>
+        /// Sends one operation of this client's groups by the shared route convention.
+        /// </summary>
+        internal System.Threading.Tasks.Task<Microsoft.Rest.HttpOperationResponse<T>> SendAsync<T>(HttpMethod method, string route, object body, IDictionary<string, object> query, Dictionary<string, List<string>> customHeaders, System.Threading.CancellationToken cancellationToken)
+        {
+            return RestRoute.SendAsync<T>(this.HttpClient, this.BaseUri, this.SerializationSettings, this.DeserializationSettings, method, route, body, query, customHeaders, cancellationToken);
+        }
+
+        /// <summary>
         /// Initializes the client and application properties
         /// </summary>
         private void Initialize()

@@ -6,7 +6,7 @@ using PCLStorage;
 using System.IO;
 using System.Xml;
 using System.Xml.Serialization;
-using TelteNex.ViewModels.SystemSettingsModel;
+using static TelteNex.ViewModels.SystemSettingsModel;
 using System;
 using System.Threading.Tasks;
 using System.Text.RegularExpressions;
@@ -27,7 +27,7 @@ namespace TelteNex.Helper_Classes
             }
             catch (Exception e)
             {
-                AppSession.SystemSettings = new TelteNex.Resources.SystemSettings();
+                AppSession.SystemSettings = new SystemSettings();
                 SaveSystemSettings();
             }
         }

@@ -8,11 +8,11 @@ namespace TelteNex.Helper_Classes
     {
         public enum ServiceProviderEnum
         {
-            SHA1,
-            SHA256,
-            SHA384,
-            SHA512,
-            MD5,
+            SHA1Managed,
+            SHA256Managed,
+            SHA384Managed,
+            SHA512Managed,
+            MD5CryptoServiceProvider,
         }
 
         /// <summary>
@@ -21,7 +21,7 @@ namespace TelteNex.Helper_Classes
         /// </summary>
         public static string HashEncrypt(string plainText)
         {
-            return DependencyService.Get<ISystemFunctions>().HashEncrypt(plainText, ServiceProviderEnum.SHA512);
+            return DependencyService.Get<ISystemFunctions>().HashEncrypt(plainText, ServiceProviderEnum.SHA512Managed);
         }
     }
 }

@@ -5,6 +5,6 @@ namespace TelteNex.Interfaces
         /// <summary>
         /// Each platform supplies its own settings instance.
         /// </summary>
-        Helper_Classes.AppSettings GetAppSettings();
+        AppSettings GetAppSettings();
     }
 }

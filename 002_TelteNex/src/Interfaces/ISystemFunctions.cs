@@ -1,4 +1,4 @@
-using TelteNex.Helper_Classes.Cryptography;
+using static TelteNex.Helper_Classes.Cryptography;
 using System;
 
 namespace TelteNex.Interfaces

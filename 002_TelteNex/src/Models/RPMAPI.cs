@@ -25,7 +25,7 @@ namespace TelteNex.Models
             try
             {
                 var contractorResponse = await Task.Run(() => globalAPI.PMCompany.GetCompanyDetailsWithHttpMessagesAsync(AppSession.CompanyID.ToString()));
-                AppSession.SystemSettings.LocalAPIurl = contractorResponse.Body.EndPointAddress;
+                AppSession.SystemSettings.LocalAPIUrl = contractorResponse.Body.EndPointAddress;
 
                 // APPurl is replaced only when the server supplies a web front address.
                 if (contractorResponse.Body.WebFrontAddress != null)
@@ -116,7 +116,7 @@ namespace TelteNex.Models
             {
                 SYRELINRestAPI _Session = new SYRELINRestAPI();
 
-                string url = AppSession.SystemSettings.LocalAPIurl;
+                string url = AppSession.SystemSettings.LocalAPIUrl;
                 // Returns null while the local URL is unknown, after starting the lookup without
                 // waiting for it. Callers keep getting null until a later read finds the URL.
                 if (url == null)

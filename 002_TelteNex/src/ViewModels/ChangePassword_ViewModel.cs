@@ -1,8 +1,5 @@
 using TelteNex.Models;
-using TelteNex.Resources;
 using TelteNex;
-using TelteNex.Services;
-using TelteNex.Services.EndPoints;
 using System;
 using System.Windows.Input;
 using Xamarin.Forms;

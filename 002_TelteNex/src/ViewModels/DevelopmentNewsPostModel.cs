@@ -10,10 +10,8 @@ using System.Xml.Schema;
 using static TelteNex.ViewModels.UserModel;
 using static TelteNex.ViewModels.SystemSettingsModel;
 using PCLStorage;
-using TelteNex.Helpers;
 using static TelteNex.AccountingExtensions;
 using TelteNex.Models;
-using static TelteNex.AppConstants;
 
 namespace TelteNex.ViewModels
 {

@@ -4,7 +4,6 @@ using TelteNex.Global_Classes;
 using TelteNex.Helper_Classes;
 using TelteNex.Interfaces;
 using TelteNex.Models;
-using TelteNex.Services;
 using TelteNex;
 using System.Collections.Generic;
 using System.Threading.Tasks;

@@ -56,7 +56,7 @@ namespace TelteNex.ViewModels
 
 			// The returned credentials are used to fetch the user's API key; a null userValues
 			// here is not checked.
-			var userValues = await Task.Run(() => RPMAPI.Session.Security.GetUserDetailsAsync(impersonation.Username, impersonation.Password, AppSession.APIApplicationID));
+			var userValues = await Task.Run(() => RPMAPI.Session.Security.GetUserDetailsAsync(impersonation.Username, impersonation.Password, AppSession.APIApplicationID, true));
 
 			// Set App Session
 			AppSession.UserID = userValues.UserID;

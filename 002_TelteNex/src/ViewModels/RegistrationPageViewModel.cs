@@ -57,8 +57,8 @@ namespace TelteNex.ViewModels
 				try
 				{
 					// The password is hashed by GetPasswordOne before it is sent, and only the
-					// first password is passed. AccountNo is checked above but is not sent.
-					await Task.Run(() => RPMAPI.Session.Security.CreateUserAsync(AccountName, GetPasswordOne(), EmailAddress));
+					// first password is passed, with the account number the form collects.
+					await Task.Run(() => RPMAPI.Session.Security.CreateUserAsync(AccountName, GetPasswordOne(), EmailAddress, null, null, AccountNo, null));
 				}
 				catch (Exception ex)
 				{

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using PCLStorage;
 using TelteNex.Helper_Classes;
-using TelteNex.Helpers;
 
 namespace TelteNex.ViewModels
 {

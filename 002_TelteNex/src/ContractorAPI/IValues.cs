@@ -1,0 +1,15 @@
+using Microsoft.Rest;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+using TelteNex.ContractorAPI.Models;
+
+namespace TelteNex.ContractorAPI
+{
+    /// <summary>
+    /// Values operations.
+    /// </summary>
+    public interface IValues
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using Microsoft.Rest;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+using TelteNex.Models;
+
+namespace TelteNex
+{
+    /// <summary>
+    /// Budgets operations.
+    /// </summary>
+    public interface IBudgets
+    {
+    }
+}
