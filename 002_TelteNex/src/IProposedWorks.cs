@@ -15,5 +15,10 @@ namespace TelteNex
         /// Calls ProposedWorks/GetClientProposedWorks.
         /// </summary>
         Task<HttpOperationResponse<IList<ClientProposedWorkSummary>>> GetClientProposedWorksWithHttpMessagesAsync(string clientID, string userID, bool showArchive, Dictionary<string, List<string>> customHeaders = null, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Calls ProposedWorks/VoteProposedWork.
+        /// </summary>
+        Task<HttpOperationResponse<bool?>> VoteProposedWorkWithHttpMessagesAsync(string clientID, string proposedWorkID, string userID, bool vote, Dictionary<string, List<string>> customHeaders = null, CancellationToken cancellationToken = default(CancellationToken));
     }
 }

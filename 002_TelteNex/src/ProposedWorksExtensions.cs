@@ -55,5 +55,57 @@ namespace TelteNex
                     return _result.Body;
                 }
             }
+
+            /// <summary>
+            /// Records a client's vote on a proposed work, replacing any earlier vote
+            /// </summary>
+            /// <param name='operations'>
+            /// The operations group for this extension method.
+            /// </param>
+            /// <param name='clientID'>
+            /// ClientID
+            /// </param>
+            /// <param name='proposedWorkID'>
+            /// ProposedWorkID
+            /// </param>
+            /// <param name='userID'>
+            /// UserID
+            /// </param>
+            /// <param name='vote'>
+            /// True for the work, false against it
+            /// </param>
+            public static bool? VoteProposedWork(this IProposedWorks operations, string clientID, string proposedWorkID, string userID, bool vote)
+            {
+                return Task.Factory.StartNew(s => ((IProposedWorks)s).VoteProposedWorkAsync(clientID, proposedWorkID, userID, vote), operations, CancellationToken.None, TaskCreationOptions.None, TaskScheduler.Default).Unwrap().GetAwaiter().GetResult();
+            }
+
+            /// <summary>
+            /// Records a client's vote on a proposed work, replacing any earlier vote
+            /// </summary>
+            /// <param name='operations'>
+            /// The operations group for this extension method.
+            /// </param>
+            /// <param name='clientID'>
+            /// ClientID
+            /// </param>
+            /// <param name='proposedWorkID'>
+            /// ProposedWorkID
+            /// </param>
+            /// <param name='userID'>
+            /// UserID
+            /// </param>
+            /// <param name='vote'>
+            /// True for the work, false against it
+            /// </param>
+            /// <param name='cancellationToken'>
+            /// The cancellation token.
+            /// </param>
+            public static async Task<bool?> VoteProposedWorkAsync(this IProposedWorks operations, string clientID, string proposedWorkID, string userID, bool vote, CancellationToken cancellationToken = default(CancellationToken))
+            {
+                using (var _result = await operations.VoteProposedWorkWithHttpMessagesAsync(clientID, proposedWorkID, userID, vote, null, cancellationToken).ConfigureAwait(false))
+                {
+                    return _result.Body;
+                }
+            }
     }
 }

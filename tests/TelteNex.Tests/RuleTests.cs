@@ -15,5 +15,12 @@ namespace TelteNex.Tests
             Assert.Equal("£3.10", Converter.Currency((double?)3.1));
             Assert.Equal("£0.00", Converter.Currency((double?)null));
         }
+
+        [Fact]
+        public void FileNamesKeepOnlyLettersDigitsUnderscoresAndDots()
+        {
+            Assert.Equal("RentFees3", AppLocalDataCache.RemoveSpecialCharacters("Rent & Fees #3"));
+            Assert.Equal("INV_1001.v2", AppLocalDataCache.RemoveSpecialCharacters("INV_1001.v2"));
+        }
     }
 }

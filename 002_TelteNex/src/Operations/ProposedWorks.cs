@@ -34,5 +34,11 @@ namespace TelteNex.Operations
         {
             return Client.SendAsync<IList<ClientProposedWorkSummary>>(HttpMethod.Get, "api/ProposedWorks/GetClientProposedWorks", null, new Dictionary<string, object> { { "clientID", clientID }, { "userID", userID }, { "showArchive", showArchive } }, customHeaders, cancellationToken);
         }
+
+        /// <inheritdoc />
+        public Task<HttpOperationResponse<bool?>> VoteProposedWorkWithHttpMessagesAsync(string clientID, string proposedWorkID, string userID, bool vote, Dictionary<string, List<string>> customHeaders = null, CancellationToken cancellationToken = default(CancellationToken))
+        {
+            return Client.SendAsync<bool?>(HttpMethod.Get, "api/ProposedWorks/VoteProposedWork", null, new Dictionary<string, object> { { "clientID", clientID }, { "proposedWorkID", proposedWorkID }, { "userID", userID }, { "vote", vote } }, customHeaders, cancellationToken);
+        }
     }
 }

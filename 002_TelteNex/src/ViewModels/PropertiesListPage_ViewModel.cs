@@ -136,9 +136,9 @@ namespace TelteNex.ViewModels
 
 				IsBusy = false;
 
-				// With no properties this throws on Properties[0], and the catch reports it as a
-				// connection problem.
-				if (Properties.Count < 2)
+				// With exactly one property its account menu is opened at once; with none the empty
+				// list stays, with Add Property.
+				if (Properties.Count == 1)
 				{
 					var navPage = new NavigationPage(new TelteNex.Pages.AccountMenu_MasterDetailsPage(Properties[0].ClientAccountNo));
 					NavigationPage.SetHasNavigationBar(navPage.CurrentPage, false);

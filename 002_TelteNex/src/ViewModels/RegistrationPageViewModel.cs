@@ -137,7 +137,7 @@ namespace TelteNex.ViewModels
 				if (_emailAddress != value)
 				{
 					_emailAddress = value;
-					OnPropertyChanged("_emailAddress");
+					OnPropertyChanged("EmailAddress");
 				}
 
 			}
