@@ -1,6 +1,8 @@
 using TelteNex.Interfaces;
 using AppSettings = Client_Default.Droid.Resource_Classes.AppSettings;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Client_Default.Droid.Droid_Interfaces.AppSettings_Droid))]
+
 namespace Client_Default.Droid.Droid_Interfaces
 {
     /// <summary>

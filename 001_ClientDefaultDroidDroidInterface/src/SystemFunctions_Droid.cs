@@ -13,7 +13,7 @@ using Android.Support.V4.OS;
 using Android.Widget;
 using Java.IO;
 using DorriTec.Droid.Helper_Classes;
-using TelteNex.Helper_Classes.Cryptography;
+using static TelteNex.Helper_Classes.Cryptography;
 using TelteNex.Interfaces;
 using Xamarin.Auth;
 using Xamarin.Forms;
@@ -22,6 +22,8 @@ using Exception = System.Exception;
 using File = System.IO.File;
 using Path = System.IO.Path;
 using Thread = System.Threading.Thread;
+
+[assembly: Xamarin.Forms.Dependency(typeof(Client_Default.Droid.Droid_Interfaces.SystemFunctions_Droid))]
 
 namespace Client_Default.Droid.Droid_Interfaces
 {

@@ -119,6 +119,7 @@ namespace TelteNex.Pages
         private void LogOut()
         {
             TelteNex.Global_Classes.UserLogging.LogUserAction(Global_Classes.GlobalEnums.WebLogType.LogOff);
+            MessagingCenter.Send(new Helper_Classes.BackgroundWorker.StopLongRunningTaskMessage(), "StopLongRunningTaskMessage");
             // Stored credentials are dealt with before navigation leaves this page.
             ClearSavedCredentials();
 

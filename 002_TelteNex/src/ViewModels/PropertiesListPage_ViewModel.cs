@@ -36,6 +36,7 @@ namespace TelteNex.ViewModels
 				if (IsBusy != true)
 				{
 					UserLogging.LogUserAction(GlobalEnums.WebLogType.LogOff);
+					MessagingCenter.Send(new BackgroundWorker.StopLongRunningTaskMessage(), "StopLongRunningTaskMessage");
 					Application.Current.MainPage.Navigation.PopModalAsync();
 					ClearSavedCredentials();
 					AppSession.ClearCurrentAppSession();
@@ -135,6 +136,7 @@ namespace TelteNex.ViewModels
 				});
 
 				IsBusy = false;
+				MessagingCenter.Send(new BackgroundWorker.StartLongRunningTaskMessage(), "StartLongRunningTaskMessage");
 
 				// With exactly one property its account menu is opened at once; with none the empty
 				// list stays, with Add Property.

@@ -1,0 +1,136 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using Android.App;
+using Client_Default.Droid;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.Extensions.DependencyInjection;
+using Newtonsoft.Json.Linq;
+using TelteNex.Server;
+using Xamarin.Forms;
+using Xunit;
+using AppSettings = Client_Default.Droid.Resource_Classes.AppSettings;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace TelteNex.Tests
+{
+    /// <summary>
+    /// Starts the program as it runs: stubs/Server in-process on a free port of 127.0.0.1, the
+    /// head's settings pointed at it, and MainActivity launched on the Android stand-in with a
+    /// device folder of its own; then acts on the pages as a person would.
+    /// </summary>
+    public sealed class AppHarness : IDisposable
+    {
+        private readonly WebApplication server;
+
+        public AppHarness(Action<JObject> prepare = null, bool keepDevice = false)
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            string url = "http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/";
+            listener.Stop();
+
+            server = ServerApp.Build(new[] { "--urls", url });
+            Store = server.Services.GetRequiredService<Store>();
+            prepare?.Invoke(Store.Data);
+            server.StartAsync().Wait();
+
+            if (!keepDevice)
+                StandIn.Folder = Path.Combine(Path.GetTempPath(), "teltenex-device-" + Guid.NewGuid());
+            StandIn.FingerprintFails = false;
+            AppSettings.APIurl = url;
+            StandIn.Launch(new MainActivity());
+            Assert.True(StandIn.WaitFor(() => AppSession.SystemSettings?.LocalAPIUrl != null && Page is Pages.Login_Page), "the login page with the API address");
+        }
+
+        public Store Store { get; }
+
+        /// <summary>The page on the screen now.</summary>
+        public Page Page => StandIn.CurrentPage;
+
+        /// <summary>Reads the server's data under its lock.</summary>
+        public T Server<T>(Func<JObject, T> read)
+        {
+            lock (Store.Lock)
+                return read(Store.Data);
+        }
+
+        /// <summary>Waits for the condition; fails the test with the message if it does not hold.</summary>
+        public void Until(Func<bool> condition, string what, int timeoutMilliseconds = 20000)
+        {
+            Assert.True(StandIn.WaitFor(condition, timeoutMilliseconds), "waited for " + what + "; on screen: " + Page?.GetType().Name);
+        }
+
+        /// <summary>Waits until a page of that type is on the screen and no longer busy.</summary>
+        public T WaitForPage<T>() where T : Page
+        {
+            Until(() => Page is T && !(Page.BindingContext is ViewModels.BaseViewModel model && model.IsBusy), typeof(T).Name);
+            return (T)Page;
+        }
+
+        /// <summary>Waits for an alert with that title and returns its message.</summary>
+        public string Alert(string title)
+        {
+            Until(() => StandIn.Alerts.Any(a => a.Title == title), "the alert " + title);
+            return StandIn.Alerts.Last(a => a.Title == title).Message;
+        }
+
+        /// <summary>The elements, cells included, of the page on the screen.</summary>
+        public IEnumerable<Element> Elements(Element root = null)
+        {
+            root = root ?? Page;
+            yield return root;
+            IEnumerable<Element> children = root is TableView table ? table.Root.SelectMany(section => section)
+                : root is ListView list ? ((ITemplatedItemsView<Cell>)list).TemplatedItems
+                : root is ContentPage page ? new[] { page.Content }
+                : ((IElementController)root).LogicalChildren;
+            foreach (var child in children.Where(c => c != null))
+                foreach (var element in Elements(child))
+                    yield return element;
+        }
+
+        /// <summary>The element named so in the page's XAML.</summary>
+        public T Find<T>(string name) where T : Element
+        {
+            return Page.FindByName<T>(name) ?? Elements().OfType<T>().First(e => e.StyleId == name);
+        }
+
+        public void Type(string entryName, string text)
+        {
+            Device.BeginInvokeOnMainThread(() => Find<InputView>(entryName).Text = text);
+        }
+
+        /// <summary>Taps the button or the row that shows this text.</summary>
+        public void Tap(string text)
+        {
+            Element element = null;
+            Until(() => (element = Elements().FirstOrDefault(e => e is Button b && b.Text == text && b.IsEnabled || e is TextCell c && c.Text == text)) != null, "something to tap showing " + text);
+            if (element is Button button)
+                button.SendClicked();
+            else if (element.Parent is ListView list)
+                list.NotifyRowTapped(((ITemplatedItemsView<Cell>)list).TemplatedItems.GetGlobalIndexOfItem(element.BindingContext), (Cell)element);
+            else
+                typeof(Cell).GetMethod("OnTapped", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(element, null);
+        }
+
+        /// <summary>Signs in by typing the name and password and tapping Log In.</summary>
+        public void SignIn(string userName, string password)
+        {
+            Type("TxtUsername", userName);
+            Type("TxtPassword", password);
+            Tap("Log In");
+        }
+
+        public void Dispose()
+        {
+            MessagingCenter.Send(new Helper_Classes.BackgroundWorker.StopLongRunningTaskMessage(), "StopLongRunningTaskMessage");
+            server.StopAsync().Wait();
+            server.DisposeAsync().AsTask().Wait();
+        }
+    }
+}
