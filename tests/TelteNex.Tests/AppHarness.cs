@@ -105,17 +105,30 @@ namespace TelteNex.Tests
             Device.BeginInvokeOnMainThread(() => Find<InputView>(entryName).Text = text);
         }
 
-        /// <summary>Taps the button or the row that shows this text.</summary>
+        /// <summary>Taps the button, the row, or the tile with a tap recognizer that shows this text.</summary>
         public void Tap(string text)
         {
             Element element = null;
-            Until(() => (element = Elements().FirstOrDefault(e => e is Button b && b.Text == text && b.IsEnabled || e is TextCell c && c.Text == text)) != null, "something to tap showing " + text);
+            Until(() => (element = Elements().FirstOrDefault(e => e is Button b && b.Text == text && b.IsEnabled || e is TextCell c && c.Text == text
+                || e is Label l && l.Text == text && TapTarget(l) != null)) != null, "something to tap showing " + text);
             if (element is Button button)
                 button.SendClicked();
+            else if (element is Label label && TapTarget(label) is View view)
+                foreach (var tap in view.GestureRecognizers.OfType<TapGestureRecognizer>().ToList())
+                    tap.SendTapped(view);
             else if (element.Parent is ListView list)
                 list.NotifyRowTapped(((ITemplatedItemsView<Cell>)list).TemplatedItems.GetGlobalIndexOfItem(element.BindingContext), (Cell)element);
             else
                 typeof(Cell).GetMethod("OnTapped", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(element, null);
+        }
+
+        /// <summary>The nearest view around the element that has a tap recognizer (a row's or a tile's layout), or null.</summary>
+        private static View TapTarget(Element element)
+        {
+            for (; element != null; element = element.Parent)
+                if (element is View view && view.GestureRecognizers.OfType<TapGestureRecognizer>().Any())
+                    return view;
+            return null;
         }
 
         /// <summary>Signs in by typing the name and password and tapping Log In.</summary>
