@@ -214,7 +214,7 @@ namespace TelteNex.ViewModels
                 string base64PDF = String.Empty;
                 // A cached PDF for this invoice number skips the server entirely, including the
                 // ping.
-                var pdfURI = DependencyService.Get<ISystemFunctions>().CheckFileExists(InvoiceNo);
+                var pdfURI = DependencyService.Get<ISystemFunctions>().CheckFileExists(AppLocalDataCache.RemoveSpecialCharacters(InvoiceNo) + ".pdf");
                 if (string.IsNullOrEmpty(pdfURI))
                 {
                     // If the ping fails pdfURI stays empty and the code still goes on to open or

@@ -256,7 +256,7 @@ namespace TelteNex.ViewModels
 
 				string plInvoiceDownloadString = string.Empty;
 
-				var pdfURI = DependencyService.Get<ISystemFunctions>().CheckFileExists(PLInvoiceNo);
+				var pdfURI = DependencyService.Get<ISystemFunctions>().CheckFileExists(AppLocalDataCache.RemoveSpecialCharacters(PLInvoiceNo) + ".pdf");
 
 				if (string.IsNullOrEmpty(pdfURI))
 				{
