@@ -30,8 +30,7 @@ namespace TelteNex.Tests
                 {
                     app.SignIn("alice", "Alice2025!");
                     app.WaitForPage<PropertiesList_Page>();
-                    // This worker's first poll comes ten seconds after the list has loaded; a poll
-                    // left over from an earlier test's stopped worker comes sooner.
+                    // This worker's first poll comes ten seconds after the list has loaded.
                     DateTime loaded = DateTime.UtcNow;
                     app.Until(() => pings.Any(t => t > loaded.AddSeconds(9)), "the first poll", 30000);
 
@@ -52,9 +51,7 @@ namespace TelteNex.Tests
 
                     app.Tap("Log Out");
                     int atLogOut = pings.Count;
-                    // The pass under way at Log Out may still make its poll (the worker checks its
-                    // token only between passes); none may follow it.
-                    Assert.False(StandIn.WaitFor(() => pings.Count > atLogOut + 1, 25000), "a poll reached the server after Log Out");
+                    Assert.False(StandIn.WaitFor(() => pings.Count > atLogOut, 15000), "a poll reached the server after Log Out");
                     Assert.Single(StandIn.Notifications);
                 }
             }

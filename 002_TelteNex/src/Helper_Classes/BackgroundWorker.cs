@@ -22,9 +22,8 @@ namespace TelteNex.Helper_Classes
         }
         
         /// <summary>
-        /// Polls every ten seconds until cancelled. The token is checked only at the start of each
-        /// pass and is not passed to the delay, so stopping can take a full delay plus one server
-        /// round trip.
+        /// Polls every ten seconds until cancelled. The token is checked at the start of each pass
+        /// and ends the delay, so no poll follows a stop.
         /// </summary>
         public async Task RunUpdate(CancellationToken token)
         {
@@ -35,7 +34,7 @@ namespace TelteNex.Helper_Classes
                 for (long i = 0; i < long.MaxValue; ++i)
                 {
                     token.ThrowIfCancellationRequested();
-                    await Task.Delay(10000);
+                    await Task.Delay(10000, token);
                     
                     MessagingCenter.Send(new TickedUpdate()
                     {

@@ -71,9 +71,9 @@ namespace TelteNex.ViewModels
 			try
 			{
 				var doc = string.Empty;
-				// A document already cached under its ID string is opened without contacting the
-				// server. Only an empty or null result starts a download.
-				var pdfURI = DependencyService.Get<ISystemFunctions>().CheckFileExists(documentID.ToString());
+				// A document already cached under the name CreatePDFFile saves it as is opened without
+				// contacting the server. Only an empty or null result starts a download.
+				var pdfURI = DependencyService.Get<ISystemFunctions>().CheckFileExists(AppLocalDataCache.RemoveSpecialCharacters(documentID.ToString()) + ".pdf");
 
 				if (string.IsNullOrEmpty(pdfURI))
 				{
