@@ -11,6 +11,10 @@ using Android.App;
 Type launcherActivity = typeof(Client_Default.Droid.MainActivity).Assembly.GetTypes()
     .Single(type => type.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
 
+// The app's Personal folder is the working folder on this machine: run it in the device's folder,
+// so the files the app saves stay there.
+System.IO.Directory.SetCurrentDirectory(System.IO.Directory.CreateDirectory(StandIn.Folder).FullName);
+
 Console.WriteLine($"Launching {launcherActivity.FullName} (Ctrl+C stops the app)");
 StandIn.Launch((Activity)Activator.CreateInstance(launcherActivity));
 
