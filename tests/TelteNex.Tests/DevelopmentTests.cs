@@ -118,16 +118,16 @@ namespace TelteNex.Tests
                     Assert.Contains(text, shown);
                 Assert.DoesNotContain("Block B asbestos survey", shown);
 
-                DateTime tapped = DateTime.UtcNow.AddSeconds(-1);
+                // Saved under the document's id without its hyphens, in the app's Personal folder;
+                // a copy left by an earlier run would be opened without the server.
+                string written = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "dc000000000040008000000000000001.pdf");
+                File.Delete(written);
                 TapText(app, "Annual budget 2025");
                 app.Until(() => StandIn.Intents.Any(), "the viewer Intent");
                 var intent = StandIn.Intents.Single();
                 Assert.Equal((Android.Content.Intent.ActionView, "application/pdf"), (intent.Action, intent.Type));
                 Assert.Equal("content://com.teltenex.clientdefault.fileprovider" + Path.Combine(StandIn.Folder, "external", "report.pdf"), intent.Data.ToString());
 
-                // Saved under the document's id without its hyphens, in the app's Personal folder.
-                string written = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "dc000000000040008000000000000001.pdf");
-                Assert.True(File.GetLastWriteTimeUtc(written) >= tapped, "the PDF written now");
                 string pdf = File.ReadAllText(written);
                 Assert.StartsWith("%PDF-", pdf);
                 Assert.Contains("(Annual budget 2025) Tj", pdf);
