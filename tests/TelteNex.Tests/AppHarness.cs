@@ -111,24 +111,44 @@ namespace TelteNex.Tests
             Element element = null;
             Until(() => (element = Elements().FirstOrDefault(e => e is Button b && b.Text == text && b.IsEnabled || e is TextCell c && c.Text == text
                 || e is Label l && l.Text == text && TapTarget(l) != null)) != null, "something to tap showing " + text);
-            if (element is Button button)
+            Element target = element is Label ? TapTarget(element) : element;
+            if (target is Button button)
                 button.SendClicked();
-            else if (element is Label label && TapTarget(label) is View view)
+            else if (target is View view)
                 foreach (var tap in view.GestureRecognizers.OfType<TapGestureRecognizer>().ToList())
                     tap.SendTapped(view);
-            else if (element.Parent is ListView list)
-                list.NotifyRowTapped(((ITemplatedItemsView<Cell>)list).TemplatedItems.GetGlobalIndexOfItem(element.BindingContext), (Cell)element);
+            else if (target.Parent is ListView list)
+                list.NotifyRowTapped(((ITemplatedItemsView<Cell>)list).TemplatedItems.GetGlobalIndexOfItem(target.BindingContext), (Cell)target);
             else
-                typeof(Cell).GetMethod("OnTapped", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(element, null);
+                typeof(Cell).GetMethod("OnTapped", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, null);
         }
 
-        /// <summary>The nearest view around the element that has a tap recognizer (a row's or a tile's layout), or null.</summary>
-        private static View TapTarget(Element element)
+        /// <summary>
+        /// The nearest element around this one that a finger taps: a view with a tap recognizer (a
+        /// row's or a tile's layout) or a list's row; null if there is none.
+        /// </summary>
+        private static Element TapTarget(Element element)
         {
             for (; element != null; element = element.Parent)
-                if (element is View view && view.GestureRecognizers.OfType<TapGestureRecognizer>().Any())
-                    return view;
+                if (element is View view && view.GestureRecognizers.OfType<TapGestureRecognizer>().Any() || element is Cell && element.Parent is ListView)
+                    return element;
             return null;
+        }
+
+        /// <summary>The texts of the labels on the screen.</summary>
+        public List<string> Labels()
+        {
+            return Elements().OfType<Label>().Select(l => l.Text).ToList();
+        }
+
+        /// <summary>Signs in as alice, opens ACC1001's property menu and taps the row with this title.</summary>
+        public void OpenMenuRow(string title)
+        {
+            SignIn("alice", "Alice2025!");
+            WaitForPage<Views.PropertiesList_Page>();
+            Tap("Account No: ACC1001");
+            WaitForPage<Pages.PropertyMenu_Page>();
+            Tap(title);
         }
 
         /// <summary>Signs in by typing the name and password and tapping Log In.</summary>

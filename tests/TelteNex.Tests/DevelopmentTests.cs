@@ -28,7 +28,7 @@ namespace TelteNex.Tests
 
                 app.Tap("5001/1  Leaking tap in kitchen");
                 app.WaitForPage<JobDetails_Page>();
-                var shown = Labels(app);
+                var shown = app.Labels();
                 foreach (var text in new[] { "5001/1", new DateTime(2025, 5, 10).ToString("d"), "Riverton Plumbing", "Leaking tap in kitchen", "In progress", "Normal" })
                     Assert.Contains(text, shown);
             }
@@ -64,7 +64,7 @@ namespace TelteNex.Tests
                 app.Tap("Summer garden party");
 
                 app.WaitForPage<DevelopmentNewsPost>();
-                var shown = Labels(app);
+                var shown = app.Labels();
                 Assert.Contains("Summer garden party", shown);
                 Assert.Contains(new DateTime(2025, 6, 1).ToString("D"), shown);
                 Assert.Contains("Join your neighbours in the courtyard garden on 21 June from 2pm. Food and drinks provided.", shown);
@@ -90,15 +90,15 @@ namespace TelteNex.Tests
             using (var app = OpenMenuRow("Development Info"))
             {
                 app.WaitForPage<DevInfoPage>();
-                app.Until(() => Labels(app).Contains("Tom Helper"), "the managers");
-                var shown = Labels(app);
+                app.Until(() => app.Labels().Contains("Tom Helper"), "the managers");
+                var shown = app.Labels();
                 foreach (var text in new[] { "Property Manager", "Sarah Manager", "01632960101", "sarah.manager@teltenex.example",
                     "Assistant Property Manager", "Tom Helper", "01632960102", "tom.helper@teltenex.example" })
                     Assert.Contains(text, shown);
                 Assert.Single(app.Elements().OfType<Image>()); // Sarah's picture; Tom has none
 
-                TapText(app, "01632960101");
-                TapText(app, "tom.helper@teltenex.example");
+                app.Tap("01632960101");
+                app.Tap("tom.helper@teltenex.example");
                 app.Until(() => StandIn.Uris.Count == 2, "two URIs opened");
                 Assert.Equal(new[] { "tel:01632960101", "mailto:tom.helper@teltenex.example" }, StandIn.Uris.Select(u => u.OriginalString));
                 app.Until(() => app.Server(data => data["UserActions"].Any(a => (string)a["LogType"] == "PMEmailAddressClicked"
@@ -113,7 +113,7 @@ namespace TelteNex.Tests
             using (var app = OpenMenuRow("Documents"))
             {
                 app.WaitForPage<DocumentsPage>();
-                var shown = Labels(app);
+                var shown = app.Labels();
                 foreach (var text in new[] { "Block A fire risk assessment", "Annual budget 2025", "Lease summary, Flat 1" })
                     Assert.Contains(text, shown);
                 Assert.DoesNotContain("Block B asbestos survey", shown);
@@ -122,7 +122,7 @@ namespace TelteNex.Tests
                 // a copy left by an earlier run would be opened without the server.
                 string written = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "dc000000000040008000000000000001.pdf");
                 File.Delete(written);
-                TapText(app, "Annual budget 2025");
+                app.Tap("Annual budget 2025");
                 app.Until(() => StandIn.Intents.Any(), "the viewer Intent");
                 var intent = StandIn.Intents.Single();
                 Assert.Equal((Android.Content.Intent.ActionView, "application/pdf"), (intent.Action, intent.Type));
@@ -135,37 +135,11 @@ namespace TelteNex.Tests
             }
         }
 
-        /// <summary>Signs in as alice, opens ACC1001's property menu and taps the row with this title.</summary>
         private static AppHarness OpenMenuRow(string title)
         {
             var app = new AppHarness();
-            app.SignIn("alice", "Alice2025!");
-            app.WaitForPage<PropertiesList_Page>();
-            app.Tap("Account No: ACC1001");
-            app.WaitForPage<PropertyMenu_Page>();
-            TapText(app, title);
+            app.OpenMenuRow(title);
             return app;
-        }
-
-        /// <summary>Taps a text as a finger would: the view under it with a tap recognizer, else its list row.</summary>
-        private static void TapText(AppHarness app, string text)
-        {
-            Label label = null;
-            app.Until(() => (label = app.Elements().OfType<Label>().FirstOrDefault(l => l.Text == text)) != null, "a label showing " + text);
-            for (Element e = label; e != null; e = e.Parent)
-            {
-                if (e is View view && view.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is TapGestureRecognizer tap)
-                {
-                    Device.BeginInvokeOnMainThread(() => tap.SendTapped(view));
-                    return;
-                }
-                if (e is Cell cell && cell.Parent is ListView list)
-                {
-                    list.NotifyRowTapped(((ITemplatedItemsView<Cell>)list).TemplatedItems.GetGlobalIndexOfItem(cell.BindingContext), cell);
-                    return;
-                }
-            }
-            Assert.Fail("nothing to tap under " + text);
         }
 
         private static void Toggle(AppHarness app, bool on)
@@ -176,6 +150,5 @@ namespace TelteNex.Tests
         /// <summary>The texts of the page's rows.</summary>
         private static List<string> Rows(AppHarness app) => app.Elements().OfType<TextCell>().Select(c => c.Text).ToList();
 
-        private static List<string> Labels(AppHarness app) => app.Elements().OfType<Label>().Select(l => l.Text).ToList();
     }
 }

@@ -44,10 +44,10 @@ namespace TelteNex.Tests
             using (var app = new AppHarness())
             {
                 OpenPayment(app);
-                Assert.Contains("Add a donation to the Riverside Community Trust", Labels(app));
+                Assert.Contains("Add a donation to the Riverside Community Trust", app.Labels());
                 var donation = app.Elements().OfType<Switch>().Single();
                 Assert.Equal(new[] { "Total: £90.00", "Total: £92.00", "Total: £90.00" }, new[] { false, true, false }
-                    .Select(on => { donation.IsToggled = on; return Labels(app).Single(l => l.StartsWith("Total")); }));
+                    .Select(on => { donation.IsToggled = on; return app.Labels().Single(l => l.StartsWith("Total")); }));
                 app.Tap("Pay");
                 app.Until(() => StandIn.Uris.Count == 1, "the card payment page");
                 Assert.Equal(0m, app.Server(data => (decimal)data["PaymentTransactions"].Last["DonationAmount"]));
@@ -72,11 +72,7 @@ namespace TelteNex.Tests
         /// <summary>Signs in as alice and opens ACC1001's Make A Payment from its property menu.</summary>
         private static void OpenPayment(AppHarness app)
         {
-            app.SignIn("alice", "Alice2025!");
-            app.WaitForPage<Views.PropertiesList_Page>();
-            app.Tap("Account No: ACC1001");
-            app.WaitForPage<Pages.PropertyMenu_Page>();
-            app.Tap("Make A Payment");
+            app.OpenMenuRow("Make A Payment");
             app.WaitForPage<Views.Payments_Page>();
         }
 
@@ -86,6 +82,5 @@ namespace TelteNex.Tests
             Device.BeginInvokeOnMainThread(() => app.Elements().OfType<Entry>().First().Text = text);
         }
 
-        private static string[] Labels(AppHarness app) => app.Elements().OfType<Label>().Select(l => l.Text).ToArray();
     }
 }

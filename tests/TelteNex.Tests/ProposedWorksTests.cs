@@ -31,16 +31,16 @@ namespace TelteNex.Tests
                 {
                     "Roof repairs", "Status: Open", "Target Amount: £24000.00", "Achieved Amount: £1250.00", "Your Share: 1/24 (4.1667%)",
                     "Amount Due: £1000.00", "Amount Outstanding: £750.00", "Votes For: 1", "Votes Against: 0", "Votes Received: 1 of 4", "Your Vote: Not voted",
-                }, Labels(app));
+                }, app.Labels().ToHashSet());
 
                 app.Tap("Vote For");
-                app.Until(() => Labels(app).Contains("Your Vote: For"), "the vote shown");
-                Assert.Superset(new HashSet<string> { "Votes For: 2", "Votes Against: 0" }, Labels(app));
+                app.Until(() => app.Labels().Contains("Your Vote: For"), "the vote shown");
+                Assert.Superset(new HashSet<string> { "Votes For: 2", "Votes Against: 0" }, app.Labels().ToHashSet());
                 Assert.Contains(Actions(app), a => (string)a["LogType"] == "PWVote" && (string)a["ClientID"] == Acc1001);
 
                 app.Tap("Make A Payment");
                 app.WaitForPage<Views.Payments_Page>();
-                Assert.Contains("Total: £750.00", Labels(app));
+                Assert.Contains("Total: £750.00", app.Labels());
                 app.Tap("Pay");
                 app.Until(() => StandIn.Uris.Count == 1, "the card payment page");
                 var kept = app.Server(data => (JObject)data["PaymentTransactions"].Last.DeepClone());
@@ -59,10 +59,10 @@ namespace TelteNex.Tests
                 app.Tap("Roof repairs");
                 app.WaitForPage<Pages.ProposedWorksDetails_Page>();
                 app.Tap("Vote For");
-                app.Until(() => Labels(app).Contains("Your Vote: For"), "the vote for");
+                app.Until(() => app.Labels().Contains("Your Vote: For"), "the vote for");
                 app.Tap("Vote Against");
-                app.Until(() => Labels(app).Contains("Your Vote: Against"), "the vote against");
-                Assert.Superset(new HashSet<string> { "Votes For: 1", "Votes Against: 1", "Votes Received: 2 of 4" }, Labels(app));
+                app.Until(() => app.Labels().Contains("Your Vote: Against"), "the vote against");
+                Assert.Superset(new HashSet<string> { "Votes For: 1", "Votes Against: 1", "Votes Received: 2 of 4" }, app.Labels().ToHashSet());
                 Assert.Equal(new[] { false }, app.Server(data => data["Votes"]
                     .Where(v => (string)v["ClientID"] == Acc1001 && (string)v["ProposedWorkID"] == RoofRepairs).Select(v => (bool)v["Vote"]).ToArray()));
             }
@@ -83,18 +83,14 @@ namespace TelteNex.Tests
                 app.Tap("Roof repairs");
                 app.WaitForPage<Pages.ProposedWorksDetails_Page>();
                 Assert.Single(StandIn.Pages.Skip(shown));
-                Assert.Contains("Roof repairs", Labels(app));
+                Assert.Contains("Roof repairs", app.Labels());
             }
         }
 
         /// <summary>Signs in as alice, opens ACC1001's menu and its proposed works, and waits for the list.</summary>
         private static void OpenWorks(AppHarness app)
         {
-            app.SignIn("alice", "Alice2025!");
-            app.WaitForPage<Views.PropertiesList_Page>();
-            app.Tap("Account No: ACC1001");
-            app.WaitForPage<Pages.PropertyMenu_Page>();
-            app.Tap("View Proposed Works");
+            app.OpenMenuRow("View Proposed Works");
             app.WaitForPage<Pages.ProposedWorks_Page>();
             app.Until(() => Rows(app).Length == 2, "the proposed works");
         }
@@ -103,7 +99,6 @@ namespace TelteNex.Tests
         private static string[][] Rows(AppHarness app) => app.Find<TableView>("StatementsList").Root.SelectMany(section => section)
             .Select(cell => app.Elements(cell).OfType<Label>().Select(l => l.Text).ToArray()).ToArray();
 
-        private static ISet<string> Labels(AppHarness app) => app.Elements().OfType<Label>().Select(l => l.Text).ToHashSet();
 
         private static List<JToken> Actions(AppHarness app) => app.Server(data => data["UserActions"].ToList());
     }

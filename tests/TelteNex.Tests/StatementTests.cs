@@ -30,18 +30,18 @@ namespace TelteNex.Tests
                     "INV: 1001 £270.00 £150.00",
                     "BALANCE BROUGHT FORWARD £120.00 £120.00",
                 }, Rows(app, "StatementsList").Select(r => string.Join(" ", r.Skip(1))));
-                Assert.Contains("Balance: £90.00", Labels(app));
+                Assert.Contains("Balance: £90.00", app.Labels());
 
                 app.Tap("INV: 1001");
                 app.WaitForPage<Pages.Charges_Page>();
                 Assert.Equal(new[] { "Communal cleaning, January", "Buildings insurance 2025" }, Rows(app, "ChargesList").Select(r => r[0]));
-                Assert.Contains("£150.00", Labels(app));
+                Assert.Contains("£150.00", app.Labels());
                 app.Tap("Download Invoice");
                 Assert.Contains("Invoice 1001", Viewed(app, 1));
 
                 app.Tap("Communal cleaning, January");
                 app.WaitForPage<Pages.ChargeDetails_Page>();
-                Assert.Superset(new HashSet<string> { "Communal cleaning, January", "Full Amount: £1200.00", "Share: 1/24", "Share Amount: £50.00", "Supplier Invoice: SUP-5501" }, Labels(app));
+                Assert.Superset(new HashSet<string> { "Communal cleaning, January", "Full Amount: £1200.00", "Share: 1/24", "Share Amount: £50.00", "Supplier Invoice: SUP-5501" }, app.Labels().ToHashSet());
                 app.Tap("Download Supplier Invoice");
                 Assert.Contains("Supplier invoice SUP-5501", Viewed(app, 2));
             }
@@ -66,7 +66,7 @@ namespace TelteNex.Tests
                 Assert.Single(StandIn.Pages.Skip(shown));
                 app.Tap("Lift maintenance contract");
                 app.WaitForPage<Pages.ChargeDetails_Page>();
-                Assert.Contains("Share Amount: £30.00", Labels(app));
+                Assert.Contains("Share Amount: £30.00", app.Labels());
                 Assert.False(app.Elements().OfType<Button>().Single(b => b.Text == "Download Supplier Invoice").IsVisible);
             }
         }
@@ -104,11 +104,7 @@ namespace TelteNex.Tests
         {
             foreach (var saved in new[] { "1001.pdf", "1002.pdf", "SUP5501.pdf" })
                 File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), saved));
-            app.SignIn("alice", "Alice2025!");
-            app.WaitForPage<Views.PropertiesList_Page>();
-            app.Tap("Account No: ACC1001");
-            app.WaitForPage<Pages.PropertyMenu_Page>();
-            app.Tap("View Statement");
+            app.OpenMenuRow("View Statement");
             app.WaitForPage<Pages.Statements_Page>();
         }
 
@@ -126,7 +122,6 @@ namespace TelteNex.Tests
 
         private static bool Arrow(AppHarness app, Cell cell) => ((FileImageSource)app.Elements(cell).OfType<Image>().Single().Source).File != "";
 
-        private static ISet<string> Labels(AppHarness app) => app.Elements().OfType<Label>().Select(l => l.Text).ToHashSet();
 
         /// <summary>Waits for the viewer Intent number n, checks it is a PDF, and returns the text of the file it shows.</summary>
         private static string Viewed(AppHarness app, int n)
