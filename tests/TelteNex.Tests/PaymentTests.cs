@@ -21,6 +21,7 @@ namespace TelteNex.Tests
             using (var app = new AppHarness())
             {
                 OpenPayment(app);
+                Assert.Contains("Account No: ACC1001", app.Labels());
                 Amount(app, "50.00");
                 app.Elements().OfType<Switch>().Single().IsToggled = true;
                 app.Tap("Pay");
@@ -54,14 +55,17 @@ namespace TelteNex.Tests
             }
         }
 
-        [Fact]
-        public void AmountOfZeroIsRefusedAndNothingIsKept()
+        [Theory]
+        [InlineData("0")]
+        [InlineData("")]
+        public void AmountOfZeroOrClearedIsRefusedAndNothingIsKept(string amount)
         {
             using (var app = new AppHarness())
             {
                 OpenPayment(app);
                 int kept = app.Server(data => data["PaymentTransactions"].Count());
-                Amount(app, "0");
+                Amount(app, amount);
+                app.Until(() => app.Labels().Contains("Total: £0.00"), "the total following the field");
                 app.Tap("Pay");
                 Assert.Contains("greater than zero", app.Alert("Make A Payment"));
                 Assert.Equal(kept, app.Server(data => data["PaymentTransactions"].Count()));

@@ -24,6 +24,7 @@ namespace TelteNex.Tests
                 OpenWorks(app);
                 Assert.Equal(new[] { "Open Roof repairs 12", "Completed Car park resurfacing 11" },
                     Rows(app).Select(r => string.Join(" ", r.Skip(1))));
+                Assert.DoesNotContain(app.Labels(), l => l.StartsWith("Balance"));
 
                 app.Tap("Roof repairs");
                 app.WaitForPage<Pages.ProposedWorksDetails_Page>();

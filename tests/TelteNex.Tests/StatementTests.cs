@@ -30,7 +30,7 @@ namespace TelteNex.Tests
                     "INV: 1001 £270.00 £150.00",
                     "BALANCE BROUGHT FORWARD £120.00 £120.00",
                 }, Rows(app, "StatementsList").Select(r => string.Join(" ", r.Skip(1))));
-                Assert.Contains("Balance: £90.00", app.Labels());
+                Assert.Superset(new HashSet<string> { "Account No: ACC1001", "Balance: £90.00" }, app.Labels().ToHashSet());
 
                 app.Tap("INV: 1001");
                 app.WaitForPage<Pages.Charges_Page>();

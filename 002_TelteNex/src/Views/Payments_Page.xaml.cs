@@ -43,6 +43,15 @@ namespace TelteNex.Views
         {
             ViewModel.PayDonation = e.Value;
         }
+
+        /// <summary>
+        /// A cleared amount field counts as no amount; the decimal binding leaves an empty text unread.
+        /// </summary>
+        private void Amount_TextChanged(object sender, TextChangedEventArgs e)
+        {
+            if (string.IsNullOrEmpty(e.NewTextValue))
+                ViewModel.Amount = 0;
+        }
     }
 
 }
