@@ -105,8 +105,8 @@ namespace Client_Default.Droid.Droid_Interfaces
         //close the app
         public void CloseApp()
         {
-            //Stop the thread our current App is running on, this will exit the app
-            Thread.CurrentThread.Abort();
+            //Finish the app's activities, this will exit the app
+            ((Activity)Xamarin.Forms.Forms.Context).FinishAffinity();
         }
 
         /// <summary>
@@ -229,8 +229,10 @@ namespace Client_Default.Droid.Droid_Interfaces
                     break;
                 case ".jpg":
                 case ".jpeg":
-                case ".png":
                     mimeType = "image/jpeg";
+                    break;
+                case ".png":
+                    mimeType = "image/png";
                     break;
 
                 default:

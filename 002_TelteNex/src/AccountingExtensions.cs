@@ -502,10 +502,9 @@ namespace TelteNex
             /// </param>
             public static async Task LogPaymentAsync(this IAccounting operations, PaymentTransaction paymentTransaction, string status, CancellationToken cancellationToken = default(CancellationToken))
             {
-                // The awaited response is not wrapped in a using block here, because this method
-                // only awaits completion and has no body to return. Any exception from the call
-                // propagates out of this method.
-                await operations.LogPaymentWithHttpMessagesAsync(paymentTransaction, status, null, cancellationToken).ConfigureAwait(false);
+                // The response has no body to return and is disposed once the call completes. Any
+                // exception from the call propagates out of this method.
+                (await operations.LogPaymentWithHttpMessagesAsync(paymentTransaction, status, null, cancellationToken).ConfigureAwait(false)).Dispose();
             }
 
             /// <summary>
@@ -924,7 +923,7 @@ namespace TelteNex
             {
                 // The proposed-work ID and amount are forwarded unchanged. Success is indicated
                 // only by the absence of an exception.
-                await operations.PostProposedWorkCreditCardPaymentWithHttpMessagesAsync(userID, clientID, proposedWorkID, amount, null, cancellationToken).ConfigureAwait(false);
+                (await operations.PostProposedWorkCreditCardPaymentWithHttpMessagesAsync(userID, clientID, proposedWorkID, amount, null, cancellationToken).ConfigureAwait(false)).Dispose();
             }
 
             /// <summary>

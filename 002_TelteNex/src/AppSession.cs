@@ -69,8 +69,8 @@ namespace TelteNex
             SystemSettings = new SystemSettings();
             AppLocalDataCache.GetSystemSettings();
 
-            // GetLocalAPIUrl is async void, so it returns at its first await and the settings load
-            // carries on before the local URL is fetched. Its exceptions cannot be caught here.
+            // GetLocalAPIUrl returns at its first await and its task is not awaited, so the settings
+            // load carries on before the local URL is fetched.
             GetLocalAPIUrl();
 
             // A fresh settings load always starts with no logged-in user.
@@ -91,15 +91,15 @@ namespace TelteNex
         /// <summary>
         /// Attempt to get Local API URL
         /// </summary>
-        public async static void GetLocalAPIUrl()
+        public async static Task GetLocalAPIUrl()
         {
             // The previous value is kept so that a failed lookup does not leave the URL empty.
             var previousLocalAPIurl = SystemSettings.LocalAPIUrl;
             await Task.Run(() =>
             {
                 // The lookup runs on a worker thread, which keeps the UI thread free during
-                // startup.
-                RPMAPI.GetLocalAPIUrl();
+                // startup; its task is awaited before the check below.
+                return RPMAPI.GetLocalAPIUrl();
             });
 
             //if we have failed to get a new LocalAPIurl, reinstate the former

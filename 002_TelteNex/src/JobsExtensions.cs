@@ -359,7 +359,7 @@ namespace TelteNex
             {
                 // The response object is awaited but not kept, so nothing from the body reaches
                 // the caller. Only a thrown exception reports failure.
-                await operations.SaveJobFileWithHttpMessagesAsync(doc, null, cancellationToken).ConfigureAwait(false);
+                (await operations.SaveJobFileWithHttpMessagesAsync(doc, null, cancellationToken).ConfigureAwait(false)).Dispose();
             }
 
             /// <summary>
@@ -433,7 +433,7 @@ namespace TelteNex
                 // because several neighbours share a type: three ints and four strings. Null is
                 // passed for the custom headers. The response is discarded, and only an exception
                 // reports failure.
-                await operations.SaveJobDetailsWithHttpMessagesAsync(docTypeMemberID, webDocumentTypeID, path, documentGroupMemberID, sourceID, audienceID, file, null, cancellationToken).ConfigureAwait(false);
+                (await operations.SaveJobDetailsWithHttpMessagesAsync(docTypeMemberID, webDocumentTypeID, path, documentGroupMemberID, sourceID, audienceID, file, null, cancellationToken).ConfigureAwait(false)).Dispose();
             }
 
             /// <summary>

@@ -24,9 +24,9 @@ namespace TelteNex
             //to avoid entire app being hidden behind contact page being pushed, block attemt if back stack is too small
             if (Navigation.ModalStack.Count < 2 && Navigation.NavigationStack.Count < 2)
             {
-                // Returning false without calling base leaves the back press to the platform's
-                // default handling.
-                return false;
+                // Returning true marks the back press handled, so the platform does not close the
+                // app.
+                return true;
             }
             else
             {

@@ -1134,7 +1134,7 @@ namespace TelteNex
             {
                 // The response is awaited but nothing is read from it. A failure surfaces as an
                 // exception from this await.
-                await operations.UpdateWebUserSettingsWithHttpMessagesAsync(accountSettingsSummary, userID, null, cancellationToken).ConfigureAwait(false);
+                (await operations.UpdateWebUserSettingsWithHttpMessagesAsync(accountSettingsSummary, userID, null, cancellationToken).ConfigureAwait(false)).Dispose();
             }
 
             /// <summary>
@@ -1350,7 +1350,7 @@ namespace TelteNex
             public async static Task SaveAcceptedTermsAndConditionsAsync(this ISecurity operations, string userId, CancellationToken cancellationToken = default(CancellationToken))
             {
                 // Completion of this await means the request finished. Nothing is returned.
-                await operations.SaveAcceptedTermsAndConditionsWithHttpMessagesAsync(userId, null, cancellationToken).ConfigureAwait(false);
+                (await operations.SaveAcceptedTermsAndConditionsWithHttpMessagesAsync(userId, null, cancellationToken).ConfigureAwait(false)).Dispose();
             }
 
             /// <summary>
@@ -1416,7 +1416,7 @@ namespace TelteNex
             {
                 // The optional values go through as null when omitted, and no defaults are filled
                 // in here.
-                await operations.LogUserActionWithHttpMessagesAsync(webUserID, logType, logSource, clientID, description, isImpersonator, null, cancellationToken).ConfigureAwait(false);
+                (await operations.LogUserActionWithHttpMessagesAsync(webUserID, logType, logSource, clientID, description, isImpersonator, null, cancellationToken).ConfigureAwait(false)).Dispose();
             }
 
             /// <summary>

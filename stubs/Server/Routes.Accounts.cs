@@ -172,7 +172,7 @@ public static partial class Routes
     {
         decimal balance = 0;
         return c.Store.Records("Transactions").Where(t => Store.Same(t["ClientID"], x["ClientID"]))
-            .OrderBy(t => (DateTime)t["TransactionDate"]).Select(t =>
+            .OrderBy(t => (DateTime?)t["TransactionDate"]).Select(t =>
             {
                 bool invoice = IsInvoice(t);
                 decimal amount = invoice ? InvoiceAmount(c, t) : Money(t["Amount"]);

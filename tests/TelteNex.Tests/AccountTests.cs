@@ -20,14 +20,14 @@ namespace TelteNex.Tests
         {
             using (var app = new AppHarness())
             {
-                Register(app, "grace", "ACC1004", "grace@example.com", "Grace2025!", "Grace2025!");
+                Register(app, "grace", "ACC1004", "grace@example.com", "Grace*2025!", "Grace*2025!");
                 Assert.Contains("successfully created", app.Alert("Account Created"));
                 app.WaitForPage<Login_Page>();
-                Assert.Equal(Cryptography.HashEncrypt("Grace2025!"), app.Server(d => (string)User(d, "grace")["Password"]));
+                Assert.Equal(Cryptography.HashEncrypt("Grace*2025!"), app.Server(d => (string)User(d, "grace")["Password"]));
                 Assert.Equal("c1000000-0000-4000-8000-000000000004", app.Server(d => (string)User(d, "grace")["Links"][0]["ClientID"]));
                 Assert.False(app.Server(d => (bool)User(d, "grace")["Links"][0]["Authorised"]));
 
-                app.SignIn("grace", "Grace2025!");
+                app.SignIn("grace", "Grace*2025!");
                 var model = (ViewModels.EmailVerification_ViewModel)app.WaitForPage<EmailVerification_Page>().BindingContext;
                 Assert.True(model.ShowGetEmail);
             }
@@ -175,6 +175,11 @@ namespace TelteNex.Tests
                 app.Tap("Verify");
                 Shows(app, "Unable to verifiy your email address. Please contact your property manager.");
                 Assert.False(app.Server(d => (bool)User(d, "frank")["EmailVerified"]));
+
+                app.StopServer();
+                app.Tap("Verify");
+                Assert.Equal("Could Not Connect To Server. Please try again later.", app.Alert("Offline"));
+                app.Until(() => !((ViewModels.EmailVerification_ViewModel)app.Page.BindingContext).IsBusy, "the busy overlay gone");
             }
         }
 

@@ -45,7 +45,7 @@ namespace TelteNex.Tests
             StandIn.FingerprintFails = false;
             AppSettings.APIurl = url;
             StandIn.Launch(new MainActivity());
-            Assert.True(StandIn.WaitFor(() => AppSession.SystemSettings?.LocalAPIUrl != null && Page is Pages.Login_Page), "the login page with the API address");
+            Assert.True(StandIn.WaitFor(() => AppSession.SystemSettings?.LocalAPIUrl == url && Page is Pages.Login_Page), "the login page with the API address");
         }
 
         public Store Store { get; }
@@ -157,6 +157,12 @@ namespace TelteNex.Tests
             Type("TxtUsername", userName);
             Type("TxtPassword", password);
             Tap("Log In");
+        }
+
+        /// <summary>Takes the server off the network, as when the phone loses its connection.</summary>
+        public void StopServer()
+        {
+            server.StopAsync().Wait();
         }
 
         public void Dispose()

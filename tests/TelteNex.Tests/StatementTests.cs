@@ -89,6 +89,29 @@ namespace TelteNex.Tests
             }
         }
 
+        /// <summary>A payment with no description, a line with no date and a charge with no date are listed like the others.</summary>
+        [Fact]
+        public void LinesAndChargesWithoutADescriptionOrDateAreListed()
+        {
+            using (var app = new AppHarness(data =>
+            {
+                var transactions = data["Transactions"].Where(t => (string)t["ClientID"] == "c1000000-0000-4000-8000-000000000001").ToList();
+                transactions.Last()["Description"] = null;
+                transactions.First()["TransactionDate"] = null;
+                data["Charges"].Single(c => (string)c["Description"] == "Buildings insurance 2025")["ChargeDate"] = null;
+            }))
+            {
+                OpenStatement(app);
+                var rows = Rows(app, "StatementsList");
+                Assert.Equal(new[] { "PAYMENT", "INV: 1002", "PAYMENT", "INV: 1001", "BALANCE BROUGHT FORWARD" }, rows.Select(r => r[1]));
+                Assert.Null(rows.Last()[0]);
+
+                app.Tap("INV: 1001");
+                app.WaitForPage<Pages.Charges_Page>();
+                Assert.Equal(new[] { "Buildings insurance 2025", "Communal cleaning, January" }, Rows(app, "ChargesList").Select(r => r[0]));
+            }
+        }
+
         [Fact]
         public void StatementWithNoTransactionsSaysSo()
         {

@@ -28,7 +28,7 @@ namespace TelteNex.Components
                 },
                 Children = {
                     { new Label(){ Text = header, TextColor = AppSession.MenuButtonTextColour, FontSize = 20, FontAttributes = FontAttributes.Bold }, 0, 0},
-                    { new Label(){ Text = desc, TextColor = AppSession.MenuButtonTextColour, FontSize = 14, Opacity=80}, 0, 1 }
+                    { new Label(){ Text = desc, TextColor = AppSession.MenuButtonTextColour, FontSize = 14, Opacity=0.8}, 0, 1 }
                 }
             });
             select.Content = grid;

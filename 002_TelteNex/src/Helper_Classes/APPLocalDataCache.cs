@@ -24,6 +24,9 @@ namespace TelteNex.Helper_Classes
                 var folder = await FileSystem.Current.LocalStorage.CreateFolderAsync(AppSession.CompanyName + " DataFolder", CreationCollisionOption.OpenIfExists);
                 var file = await folder.CreateFileAsync("Settings.Config", CreationCollisionOption.OpenIfExists);
                 var Settingsxml = await file.ReadAllTextAsync();
+                AppSession.SystemSettings = ReadSystemSettingsXML(Settingsxml);
+                // Loading runs the setters, which saved the settings object being replaced.
+                SaveSystemSettings();
             }
             catch (Exception e)
             {
@@ -62,7 +65,7 @@ namespace TelteNex.Helper_Classes
         /// </summary>
         public static async void SaveSystemSettings()
         {
-            var folder = await FileSystem.Current.LocalStorage.CreateFolderAsync(AppSession.CompanyName + "DataFolder", CreationCollisionOption.OpenIfExists);
+            var folder = await FileSystem.Current.LocalStorage.CreateFolderAsync(AppSession.CompanyName + " DataFolder", CreationCollisionOption.OpenIfExists);
             var file = await folder.CreateFileAsync("Settings.Config", CreationCollisionOption.OpenIfExists);
             var settingsXml = WriteSystemSettingsXML();
             await file.WriteAllTextAsync(settingsXml);

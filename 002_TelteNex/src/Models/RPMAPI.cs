@@ -12,10 +12,10 @@ namespace TelteNex.Models
     public static class RPMAPI
     {        
         /// <summary>
-        /// This is async void, so callers cannot await it. LocalAPIurl is only filled in once the
-        /// call completes, and a failed request leaves both URLs as they were.
+        /// LocalAPIurl is only filled in once the returned task completes, and a failed request
+        /// leaves both URLs as they were.
         /// </summary>
-        public static async void GetLocalAPIUrl()
+        public static async Task GetLocalAPIUrl()
         {
             ContractorAPIClient globalAPI = new ContractorAPIClient();            
             globalAPI.BaseUri = new Uri(AppSession.APIurl);
@@ -35,6 +35,7 @@ namespace TelteNex.Models
             catch (Exception ex)
             {
             }          
+            globalAPI.Dispose();
         }
 
 
@@ -43,11 +44,11 @@ namespace TelteNex.Models
         {
             get
             {
-                using (SYRELINRestAPI _Session = Session)
+                // Makes at most two attempts, each with a session of its own. An exception in the
+                // first waits for AppSession.GetLocalAPIUrl before retrying.
+                for (int n = 0; n < 2; n++)
                 {
-                    // Makes at most two attempts. An exception in the first calls
-                    // AppSession.GetLocalAPIUrl before retrying with the same session object.
-                    for (int n = 0; n < 2; n++)
+                    using (SYRELINRestAPI _Session = Session)
                     {
                         try
                         {
@@ -95,14 +96,14 @@ namespace TelteNex.Models
                         }
                         catch (Exception e)
                         {
-                            AppSession.GetLocalAPIUrl();
+                            Task.Run(() => AppSession.GetLocalAPIUrl()).Wait();
                         }
                     }
-
-                    Device.BeginInvokeOnMainThread(() => Application.Current.MainPage.DisplayAlert("Connection Offline", "Server is Offline. Please try again later.", "OK"));
-
-                    return false;
                 }
+
+                Device.BeginInvokeOnMainThread(() => Application.Current.MainPage.DisplayAlert("Connection Offline", "Server is Offline. Please try again later.", "OK"));
+
+                return false;
             }
         }
         
@@ -122,6 +123,7 @@ namespace TelteNex.Models
                 if (url == null)
                 {
                     GetLocalAPIUrl();
+                    _Session.Dispose();
                     return null;
                 }
 

@@ -112,8 +112,7 @@ namespace TelteNex.Pages
         /// </summary>
         protected override void OnAppearing()
         {
-            // This override runs base.OnDisappearing, not base.OnAppearing.
-            base.OnDisappearing();
+            base.OnAppearing();
         }
 
         private void LogOut()

@@ -26,16 +26,18 @@ namespace TelteNex.Pages
             }
 
             imageHolder.Source = Device.OnPlatform(ImageSource.FromFile("Property_Image.png"), ImageSource.FromFile("Property_Image.png"), ImageSource.FromFile("Property_Image.png"));
+
+            MessagingCenter.Subscribe<AddProperty_ViewModel>(this, "PropertyAdded", sender => AddProperty(sender, EventArgs.Empty), ViewModel);
         }
 
         /// <summary>
-        /// The confirmation is shown after the modal has been asked to close, with nothing in this
-        /// handler checking whether linking succeeded.
+        /// Runs once this page's view model has linked the property: the modal closes, then the
+        /// confirmation is shown on the page beneath.
         /// </summary>
-        public void AddProperty(object sender, EventArgs eventArgs)
+        public async void AddProperty(object sender, EventArgs eventArgs)
         {
-            Navigation.PopModalAsync(true);
-            DisplayAlert("Property Added", "Your account has been successfully linked to this property.", "OK");
+            await Navigation.PopModalAsync(true);
+            await Application.Current.MainPage.DisplayAlert("Property Added", "Your account has been successfully linked to this property.", "OK");
         }
 
         public void Cancel(object sender, EventArgs eventArgs)

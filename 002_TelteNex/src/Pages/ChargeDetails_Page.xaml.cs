@@ -16,15 +16,15 @@ namespace TelteNex.Pages
 
             BindingContext = ViewModel;
 
-            // Any ChargeDetails_ViewModel sending ShowDownload triggers this; it pushes this
-            // page's own DownloadPage, and nothing when that is null.
+            // Only this page's own ChargeDetails_ViewModel sending ShowDownload triggers this; it
+            // pushes that DownloadPage, and nothing when that is null.
             MessagingCenter.Subscribe<ChargeDetails_ViewModel>(this, "ShowDownload", (sender) =>
             {
                 if (ViewModel.DownloadPage != null)
                 {
                     Navigation.PushAsync(ViewModel.DownloadPage);
                 }
-            });
+            }, ViewModel);
         }
     }
 }

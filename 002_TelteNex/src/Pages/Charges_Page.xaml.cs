@@ -36,13 +36,13 @@ namespace TelteNex.Pages
             };
             ChargeDetailsOverlay.GestureRecognizers.Add(chargeOverlayTapGes);
 
-            // Subscribed with no matching unsubscribe in this file, so the handler can still run
-            // after the page is closed.
+            // Only this page's own ViewModel triggers it; the handler holds only this page, so the
+            // subscription ends with the page.
             MessagingCenter.Subscribe<Charges_ViewModel>(this, "ShowDownload", (sender) => 
             {
                 if (ViewModel.DownloadPage != null)
                     Navigation.PushAsync(ViewModel.DownloadPage);
-            });
+            }, ViewModel);
         }
 
         /// <summary>
@@ -65,8 +65,7 @@ namespace TelteNex.Pages
             // odd colour.
             bool evenOrOdd = true;
 
-            // Rows are listed oldest first. ChargeDate.Value below throws if any charge has no
-            // date.
+            // Rows are listed oldest first; a charge with no date comes first and shows no date.
             foreach (PLCharge charge in charges.OrderBy(x => x.ChargeDate))
             {
                 var descriptionLbl = new Label()
@@ -74,7 +73,7 @@ namespace TelteNex.Pages
                     Text = charge.Description,
                     TextColor = Color.Black,
                     FontSize = 12,
-                    Opacity = 80
+                    Opacity = 0.8
                 };
                 var chargeTapGesture = new TapGestureRecognizer();
                 // The lambda captures this loop's charge, and each row opens its own details.
@@ -83,7 +82,7 @@ namespace TelteNex.Pages
                     ChargeDetails chargeDetails = new ChargeDetails() {
                         transactionID = charge.TransactionInvoiceID,
                         plInvoiceNo = charge.PLInvoiceNo,
-                        chargeDate = charge.ChargeDate.Value.Date.ToString("d"),
+                        chargeDate = charge.ChargeDate?.Date.ToString("d"),
                         description = charge.Description,
                         fullAmount = charge.FullAmount,
                         share = charge.Share,
@@ -117,9 +116,9 @@ namespace TelteNex.Pages
                                                             new RowDefinition(),
                                                             new RowDefinition() }, 
                                         Children = { { descriptionLbl, 0, 0 }, 
-                                                    { new Label() { Text = charge.ChargeDate.Value.Date.ToString("d"), 
+                                                    { new Label() { Text = charge.ChargeDate?.Date.ToString("d"), 
                                                         TextColor = Color.Gray, 
-                                                        Opacity = 80, HorizontalOptions = LayoutOptions.End }, 1, 0 }, 
+                                                        Opacity = 0.8, HorizontalOptions = LayoutOptions.End }, 1, 0 }, 
                                                         { new Label() { Text = Converter.Currency(charge.ShareAmount), 
                                                         HorizontalOptions = LayoutOptions.End, 
                                                         FontAttributes = FontAttributes.Bold, 

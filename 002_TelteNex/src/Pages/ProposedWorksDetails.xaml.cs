@@ -16,15 +16,15 @@ namespace TelteNex.Pages
             ViewModel = new ProposedWorksDetails_ViewModel(proposedWork, clientAccNo);
             BindingContext = ViewModel;
 
-            // Any ProposedWorksDetails_ViewModel sending "MakePayment" runs this handler, which
-            // ignores the sender and always pays from this page's own ViewModel and account
-            // number.
+            // Only this page's own ViewModel sending "MakePayment" runs this handler, which pays
+            // from that ViewModel's work and account number. The handler holds only this page, so
+            // the subscription ends with it.
             MessagingCenter.Subscribe<ProposedWorksDetails_ViewModel>(this, "MakePayment",
                 sender =>
                 {
-                    Navigation.PushAsync(new Payments_Page(ViewModel.PwDetails.ClientID, clientAccNo,
+                    Navigation.PushAsync(new Payments_Page(ViewModel.PwDetails.ClientID, ViewModel.ClientAccNo,
                         Convert.ToDecimal(ViewModel.AmountOutstanding), new Guid(ViewModel.PwDetails.ProposedWorkID)));
-                });
+                }, ViewModel);
         }
     }
 }

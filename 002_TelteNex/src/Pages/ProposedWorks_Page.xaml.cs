@@ -110,7 +110,7 @@ namespace TelteNex.Pages
                             {
                                 Text = pw.CreatedDate.Value.Date.ToString("d"),
                                 TextColor = AppSession.InvoiceTopTextColour,
-                                Opacity = 80
+                                Opacity = 0.8
                             }, 0, 0);
 
                             grid.Children.Add(new Label
@@ -125,7 +125,7 @@ namespace TelteNex.Pages
                             {
                                 Text = pw.Name,
                                 TextColor = AppSession.InvoiceTopTextColour,
-                                Opacity = 80,
+                                Opacity = 0.8,
                                 HorizontalOptions = LayoutOptions.End,
                             }, 1, 0);
 

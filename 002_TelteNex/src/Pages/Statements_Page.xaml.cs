@@ -67,8 +67,8 @@ namespace TelteNex.Pages
                         }
 
                         var oddRow = true;
-                        // Newest first by TransactionDate. A missing date throws at .Value, which
-                        // ends up in the connection-alert path.
+                        // Newest first by TransactionDate; a row with no date comes last and shows
+                        // no date.
                         foreach (var invoice in invoices.OrderByDescending(x => x.TransactionDate))
                         {
                             var gesture = new TapGestureRecognizer();
@@ -91,7 +91,7 @@ namespace TelteNex.Pages
                             };
 
                             // The second row is 80 high for a balance brought forward and 20
-                            // otherwise. The match ignores case, and a null Description throws.
+                            // otherwise. The match ignores case; no Description is no match.
                             var grid = new Grid
                             {
                                 Padding = 3,
@@ -104,15 +104,15 @@ namespace TelteNex.Pages
                                 RowDefinitions = new RowDefinitionCollection
                                 {
                                     new RowDefinition {Height = 20},
-                                    new RowDefinition {Height = invoice.Description.ToLower() == "balance brought forward" ? 80 : 20}
+                                    new RowDefinition {Height = invoice.Description?.ToLower() == "balance brought forward" ? 80 : 20}
                                 }
                             };
 
                             grid.Children.Add(new Label
                             {
-                                Text = invoice.TransactionDate.Value.Date.ToString("d"),
+                                Text = invoice.TransactionDate?.Date.ToString("d"),
                                 TextColor = AppSession.InvoiceTopTextColour,
-                                Opacity = 80
+                                Opacity = 0.8
                             }, 0, 0);
 
                             // Label priority: a positive invoice number gives "INV: n", a balance
@@ -121,10 +121,10 @@ namespace TelteNex.Pages
                             // its description.
                             grid.Children.Add(new Label
                             {
-                                Text = invoice.InvoiceNo > 0 ? $"INV: {invoice.InvoiceNo}" : invoice.Description.ToLower() == "balance brought forward" ? "BALANCE BROUGHT FORWARD" : "PAYMENT",
+                                Text = invoice.InvoiceNo > 0 ? $"INV: {invoice.InvoiceNo}" : invoice.Description?.ToLower() == "balance brought forward" ? "BALANCE BROUGHT FORWARD" : "PAYMENT",
                                 FontAttributes = FontAttributes.Bold,
                                 TextColor = AppSession.InvoiceBottomTextColour,
-                                FontSize = invoice.Description.ToLower() == "balance brought forward" ? 9 : 14
+                                FontSize = invoice.Description?.ToLower() == "balance brought forward" ? 9 : 14
                             }, 0, 1);
 
                             // The top right shows the running balance and the bottom right shows
@@ -133,7 +133,7 @@ namespace TelteNex.Pages
                             {
                                 Text = invoice.ShowBalance,
                                 TextColor = AppSession.InvoiceTopTextColour,
-                                Opacity = 80,
+                                Opacity = 0.8,
                                 HorizontalOptions = LayoutOptions.End,
                             }, 1, 0);
 
@@ -151,11 +151,11 @@ namespace TelteNex.Pages
                             grid.Children.Add(arrow, 2, 0);
                             Grid.SetRowSpan(arrow, 2);
 
-                            // The cell is 60 high here, while the grid rows add up to 40, or 100
-                            // for a balance brought forward.
+                            // The cell holds the grid's rows, 40 high, or 100 for a balance brought
+                            // forward, and its 20 of padding.
                             section.Add(new ViewCell
                             {
-                                Height = 60,
+                                Height = grid.RowDefinitions[1].Height.Value + 40,
                                 View = new Frame
                                 {
                                     Padding = 2,

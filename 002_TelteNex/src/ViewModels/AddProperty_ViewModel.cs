@@ -47,6 +47,7 @@ namespace TelteNex.ViewModels
                     if (added.GetValueOrDefault(false))
                     {
                         UserLogging.LogUserAction(GlobalEnums.WebLogType.AddProperty, null, AccountNo);
+                        MessagingCenter.Send(this, "PropertyAdded");
                     }
                     else
                     {

@@ -217,8 +217,7 @@ namespace TelteNex.ViewModels
                 var pdfURI = DependencyService.Get<ISystemFunctions>().CheckFileExists(AppLocalDataCache.RemoveSpecialCharacters(InvoiceNo) + ".pdf");
                 if (string.IsNullOrEmpty(pdfURI))
                 {
-                    // If the ping fails pdfURI stays empty and the code still goes on to open or
-                    // show that empty URI; no alert is raised on this path.
+                    // If the ping fails, PingStatus has shown its own alert and nothing is opened.
                     if (await Task.Run(() => RPMAPI.PingStatus))
                     {
                         BusyMessage = "Generating Invoice, please wait..." + Environment.NewLine + "This may take a minute if this is your first time viewing this invoice.";
@@ -229,6 +228,11 @@ namespace TelteNex.ViewModels
                         // .Result blocks until the file is written; pdfURI must be set before the
                         // platform branch below uses it.
                         pdfURI = AppLocalDataCache.CreatePDFFile(base64PDF, InvoiceNo).Result;
+                    }
+                    else
+                    {
+                        IsBusy = false;
+                        return;
                     }
                 }
                 IsBusy = false;

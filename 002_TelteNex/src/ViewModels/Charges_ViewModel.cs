@@ -274,10 +274,14 @@ namespace TelteNex.ViewModels
 						// Result blocks this method until the file has been written.
 						pdfURI = AppLocalDataCache.CreatePDFFile(plInvoiceDownloadString, PLInvoiceNo).Result;
 					}
+					else
+					{
+						// PingStatus has shown its own alert; there is nothing to open.
+						IsBusy = false;
+						return;
+					}
 				}
 
-				// When the server is offline pdfURI stays empty, and it is still passed on to the
-				// viewer.
 				IsBusy = false;
 
 

@@ -91,11 +91,16 @@ namespace TelteNex.ViewModels
 						pdfURI = AppLocalDataCache.CreatePDFFile(doc, documentID.ToString()).Result;
 						
 					}
+					else
+					{
+						// PingStatus has shown its own alert; there is nothing to open or log.
+						IsBusy = false;
+						return;
+					}
 				}
 
-				// The download is logged even when the file came from the cache, or when the
-				// server was unavailable and pdfURI is still empty. new Guid throws if ClientID is
-				// not a valid GUID, and the user then sees the download alert.
+				// The download is logged even when the file came from the cache. new Guid throws if
+				// ClientID is not a valid GUID, and the user then sees the download alert.
 				UserLogging.LogUserAction(GlobalEnums.WebLogType.DocumentDownloaded,new Guid(ClientID),description);
 
 				IsBusy = false;

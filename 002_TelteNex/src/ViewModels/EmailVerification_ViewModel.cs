@@ -109,7 +109,8 @@ namespace TelteNex.ViewModels
 		}
 
 		/// <summary>
-		/// Unlike SubmitEmail, this path does not ping the server first.
+		/// Unlike SubmitEmail, this path does not ping the server first; a failed call shows the
+		/// same offline alert.
 		/// </summary>
 		async void SubmitVerificationCode()
 		{
@@ -126,20 +127,27 @@ namespace TelteNex.ViewModels
 			IsBusy = true;
 			BusyMessage = "Please wait...";
 
-			// send verification code
-			var result = await RPMAPI.Session.Security.CompleteWebUserEmailVerificationAsync(AppSession.UserID, VerificationCode);
+			try
+			{
+				// send verification code
+				var result = await RPMAPI.Session.Security.CompleteWebUserEmailVerificationAsync(AppSession.UserID, VerificationCode);
 
-			if (result.HasValue && result.Value)
-			{
-				await Application.Current.MainPage.DisplayAlert("Success", "You have successfully validated your email.\nYou can now log in and use the app.", "OK");
-				// The modal is popped only after the success alert is dismissed, which returns the
-				// user to the login page.
-				await Application.Current.MainPage.Navigation.PopModalAsync();
+				if (result.HasValue && result.Value)
+				{
+					await Application.Current.MainPage.DisplayAlert("Success", "You have successfully validated your email.\nYou can now log in and use the app.", "OK");
+					// The modal is popped only after the success alert is dismissed, which returns the
+					// user to the login page.
+					await Application.Current.MainPage.Navigation.PopModalAsync();
+				}
+				else
+				{
+					ShowCodeError = true;
+					ErrorMessage = "Unable to verifiy your email address. Please contact your property manager.";
+				}
 			}
-			else
+			catch (Exception ex)
 			{
-				ShowCodeError = true;
-				ErrorMessage = "Unable to verifiy your email address. Please contact your property manager.";
+				await Application.Current.MainPage.DisplayAlert("Offline", "Could Not Connect To Server. Please try again later.", "OK");
 			}
 
 			IsBusy = false;

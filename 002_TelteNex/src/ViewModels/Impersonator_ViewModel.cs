@@ -54,9 +54,16 @@ namespace TelteNex.ViewModels
 				return;
 			}
 
-			// The returned credentials are used to fetch the user's API key; a null userValues
-			// here is not checked.
+			// The returned credentials are used to fetch the user's API key; null is reported
+			// as above.
 			var userValues = await Task.Run(() => RPMAPI.Session.Security.GetUserDetailsAsync(impersonation.Username, impersonation.Password, AppSession.APIApplicationID, true));
+
+			if (userValues == null)
+			{
+				await Application.Current.MainPage.DisplayAlert("Impersonator", "The account number provided is incorrect.", "OK");
+				IsBusy = false;
+				return;
+			}
 
 			// Set App Session
 			AppSession.UserID = userValues.UserID;
@@ -67,9 +74,8 @@ namespace TelteNex.ViewModels
 			AppSession.ImpersonationSession = true;
 
 			IsBusy = false;
-			// The impersonator modal is popped without waiting, and the property list is pushed
-			// straight after.
-			Application.Current.MainPage.Navigation.PopModalAsync();
+			// The impersonator modal is popped, then the property list is pushed.
+			await Application.Current.MainPage.Navigation.PopModalAsync();
 			await Application.Current.MainPage.Navigation.PushModalAsync(new Views.PropertiesList_Page());
 		}
 

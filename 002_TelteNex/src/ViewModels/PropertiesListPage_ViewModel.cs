@@ -126,14 +126,15 @@ namespace TelteNex.ViewModels
 
 						propertyList.Add(newProp);
 					}
-
-					Properties.Clear();
-					var newProps = propertyList;
-					// The same collection is stored on the session and bound to the page, so
-					// changes to one are seen through the other.
-					AppSession.PropertyList = newProps;
-					Properties = newProps;
 				});
+
+				// Back on the page's thread: the bound collection changes only there.
+				Properties.Clear();
+				var newProps = propertyList;
+				// The same collection is stored on the session and bound to the page, so
+				// changes to one are seen through the other.
+				AppSession.PropertyList = newProps;
+				Properties = newProps;
 
 				IsBusy = false;
 				MessagingCenter.Send(new BackgroundWorker.StartLongRunningTaskMessage(), "StartLongRunningTaskMessage");

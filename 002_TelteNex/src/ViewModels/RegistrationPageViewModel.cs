@@ -219,8 +219,8 @@ namespace TelteNex.ViewModels
 		
 		/// <summary>
 		/// Each '*' in the edited text is swapped for the stored character at that index, and any
-		/// other character is kept as typed. For example, stored "abc" and typed "**cd" give
-		/// "abcd".
+		/// other character, or a '*' past the stored text, is kept as typed. For example, stored
+		/// "abc" and typed "**cd" give "abcd".
 		/// </summary>
 		private string UnstarredOne(string value) 
 		{
@@ -232,7 +232,7 @@ namespace TelteNex.ViewModels
 
 			for(int i = 0; i < value.Length; i++)
 			{
-				if (value.Substring(i, 1) == "*") { _un += _passwordOne.Substring(i, 1); }
+				if (value.Substring(i, 1) == "*" && i < (_passwordOne ?? "").Length) { _un += _passwordOne.Substring(i, 1); }
 				else { _un += value.Substring(i, 1); }
 			}
 			
@@ -249,7 +249,7 @@ namespace TelteNex.ViewModels
 
 			for (int i = 0; i < value.Length; i++)
 			{
-				if (value.Substring(i, 1) == "*") { _un += _passwordTwo.Substring(i, 1); }
+				if (value.Substring(i, 1) == "*" && i < (_passwordTwo ?? "").Length) { _un += _passwordTwo.Substring(i, 1); }
 				else { _un += value.Substring(i, 1); }
 			}
 

@@ -206,9 +206,9 @@ namespace TelteNex.ViewModels
                                             Children =
                                             {
 
-                                                { new Label { Text = invoice.TransactionDate.Value.Date.ToString("d"), TextColor=Color.Gray, Opacity = 80},0,0 },
-                                                { new Label { Text = invoice.InvoiceNo>0?"INV: " + invoice.InvoiceNo:invoice.Description.ToLower()=="balance brought forward"?"BALANCE BROUGHT FORWARD":"PAYMENT" , FontAttributes = FontAttributes.Bold},0,1},
-                                                { new Label { Text = invoice.ShowBalance,TextColor = Color.Gray, Opacity = 80, HorizontalOptions = LayoutOptions.End }, 1, 0 },
+                                                { new Label { Text = invoice.TransactionDate?.Date.ToString("d"), TextColor=Color.Gray, Opacity = 0.8},0,0 },
+                                                { new Label { Text = invoice.InvoiceNo>0?"INV: " + invoice.InvoiceNo:invoice.Description?.ToLower()=="balance brought forward"?"BALANCE BROUGHT FORWARD":"PAYMENT" , FontAttributes = FontAttributes.Bold},0,1},
+                                                { new Label { Text = invoice.ShowBalance,TextColor = Color.Gray, Opacity = 0.8, HorizontalOptions = LayoutOptions.End }, 1, 0 },
                                                 { new Label { Text = invoice.ShowAmount, HorizontalOptions = LayoutOptions.End, FontAttributes = FontAttributes.Bold }, 1, 1 }
                                             }
                                         }
@@ -282,9 +282,9 @@ namespace TelteNex.ViewModels
                     // and a GPLCTFID that parses as a Guid. The newest transaction by date
                     // supplies the value.
                     AppSession.PropertyList.First(x => x.ClientID == ClientID).LatestInvoice = new Guid(invoices.OrderByDescending(x => x.TransactionDate).First().GPLCTFID);
-                    // The running balance of that same newest transaction becomes Balance, which
-                    // also raises CurrentBalance.
-                    Balance = decimal.Parse(invoices.OrderByDescending(x => x.TransactionDate).First().Balance.ToString());
+                    // The running balance of that same newest transaction becomes Balance (none
+                    // counts as 0), which also raises CurrentBalance.
+                    Balance = decimal.Parse((invoices.OrderByDescending(x => x.TransactionDate).First().Balance ?? 0).ToString());
                 }
 
                 // Sent after every successful fetch, even an empty one, so subscribers refresh

@@ -20,6 +20,12 @@ namespace Android.App
         {
         }
 
+        /// <summary>Finishes this activity and those below it in its task: each is destroyed.</summary>
+        public void FinishAffinity()
+        {
+            PerformDestroy();
+        }
+
         // What Android does when it starts the activity (StandIn.Launch calls them).
         internal void PerformCreate(Bundle savedInstanceState)
         {
