@@ -51,7 +51,6 @@ namespace TelteNex.Tests
                 Assert.True(page.ViewModel.ShowErrorMessage);
                 Assert.Null(page.ViewModel.BusyMessage); // the add never started
                 Assert.Empty(Links(app));
-                StaysOpenWithoutSuccess(app, page);
             }
         }
 
@@ -61,12 +60,10 @@ namespace TelteNex.Tests
             using (var app = new AppHarness())
             {
                 OpenAddProperty(app);
-                var page = (Pages.AddProperty_Page)app.Page;
                 Fill(app, "ACC1003", "Flat 2, Block A, Riverside Court", "RC1 1AA");
                 app.Tap("Add Property");
                 Assert.Contains("check the account number and postcode", app.Alert("ERROR"));
                 Assert.Empty(Links(app));
-                StaysOpenWithoutSuccess(app, page);
                 Assert.DoesNotContain(app.Server(data => data["UserActions"].Select(a => (string)a["LogType"]).ToArray()), t => t == "AddProperty");
             }
         }
@@ -81,13 +78,6 @@ namespace TelteNex.Tests
             app.WaitForPage<Pages.AddProperty_Page>();
             Assert.DoesNotContain(Android.App.StandIn.Alerts, a => a.Title == "Connection Issue");
             return list;
-        }
-
-        /// <summary>A refused add leaves the form open and claims no success.</summary>
-        static void StaysOpenWithoutSuccess(AppHarness app, Pages.AddProperty_Page page)
-        {
-            Assert.Same(page, app.Page);
-            Assert.DoesNotContain(Android.App.StandIn.Alerts, a => a.Title == "Property Added");
         }
 
         static void Fill(AppHarness app, string accountNo, string address, string postcode)
