@@ -96,7 +96,11 @@ namespace TelteNex.Models
                         }
                         catch (Exception e)
                         {
-                            Task.Run(() => AppSession.GetLocalAPIUrl()).Wait();
+                            // Only the retry waits for the new address; after the last attempt the
+                            // lookup carries on alone.
+                            var lookup = Task.Run(() => AppSession.GetLocalAPIUrl());
+                            if (n == 0)
+                                lookup.Wait();
                         }
                     }
                 }
